@@ -8,7 +8,7 @@ public class AAL_RateUs : MonoBehaviour
 	protected virtual void OnPress (bool isPressed)
 	{
 		if (isPressed) {
-			AndroidRateUsPopUp rate = AndroidRateUsPopUp.Create ("Rate Us", rateText, rateUrl);
+			AndroidRateUsPopUp.Create ("Rate Us", rateText, rateUrl);
 		}
 	}
 	
