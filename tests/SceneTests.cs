@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-public class JobTests
+public class SceneTests
 {
 	const string MainMenu = "^StartAdMob YOUR_AD_UNIT_ID 80\nLoadLevel 1\nStartAdMob (ca-app-pub-X+/X+) 80\nShowAd \\1\nLogScreen Main Menu\n";
 
